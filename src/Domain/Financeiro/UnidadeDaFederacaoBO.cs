@@ -1,7 +1,6 @@
 using System;
 using Domain.Financeiro;
 using Constants.Financeiro;
-using Domain.Financeiro.DataProviders;
 
 namespace Domain.Financeiro
 {
